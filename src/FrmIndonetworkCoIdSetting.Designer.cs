@@ -36,9 +36,9 @@ namespace Obsalin
             this.uiGroupBox2 = new Sunny.UI.UIGroupBox();
             this.btn_iniproses = new Sunny.UI.UIButton();
             this.btnOpenBrowser = new Sunny.UI.UIButton();
-            this.txt_password = new System.Windows.Forms.PropertyGrid();
-            this.txt_username = new System.Windows.Forms.PropertyGrid();
-            this.txt_targetUrl = new System.Windows.Forms.PropertyGrid();
+            this.txt_password = new System.Windows.Forms.TextBox();
+            this.txt_username = new System.Windows.Forms.TextBox();
+            this.txt_targetUrl = new System.Windows.Forms.TextBox();
             this.uiLabel3 = new Sunny.UI.UILabel();
             this.uiLabel1 = new Sunny.UI.UILabel();
             this.uiGroupBox2.SuspendLayout();
@@ -128,35 +128,26 @@ namespace Obsalin
             // txt_password
             // 
             this.txt_password.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
-            this.txt_password.LineColor = System.Drawing.SystemColors.ControlDarkDark;
             this.txt_password.Location = new System.Drawing.Point(185, 63);
             this.txt_password.Name = "txt_password";
-            this.txt_password.PropertySort = System.Windows.Forms.PropertySort.NoSort;
             this.txt_password.Size = new System.Drawing.Size(420, 27);
             this.txt_password.TabIndex = 19;
-            this.txt_password.ToolbarVisible = false;
             // 
             // txt_username
             // 
             this.txt_username.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
-            this.txt_username.LineColor = System.Drawing.SystemColors.ControlDarkDark;
             this.txt_username.Location = new System.Drawing.Point(185, 22);
             this.txt_username.Name = "txt_username";
-            this.txt_username.PropertySort = System.Windows.Forms.PropertySort.NoSort;
             this.txt_username.Size = new System.Drawing.Size(420, 27);
             this.txt_username.TabIndex = 18;
-            this.txt_username.ToolbarVisible = false;
             // 
             // txt_targetUrl
             // 
             this.txt_targetUrl.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
-            this.txt_targetUrl.LineColor = System.Drawing.SystemColors.ControlDarkDark;
             this.txt_targetUrl.Location = new System.Drawing.Point(185, 122);
             this.txt_targetUrl.Name = "txt_targetUrl";
-            this.txt_targetUrl.PropertySort = System.Windows.Forms.PropertySort.NoSort;
             this.txt_targetUrl.Size = new System.Drawing.Size(420, 27);
             this.txt_targetUrl.TabIndex = 13;
-            this.txt_targetUrl.ToolbarVisible = false;
             // 
             // uiLabel3
             // 
@@ -203,11 +194,11 @@ namespace Obsalin
         private Sunny.UI.UILabel label2;
         private Sunny.UI.UILabel lb_pass;
         private Sunny.UI.UIGroupBox uiGroupBox2;
-        private System.Windows.Forms.PropertyGrid txt_targetUrl;
+        private System.Windows.Forms.TextBox txt_targetUrl;
         private Sunny.UI.UIButton btn_iniproses;
         private Sunny.UI.UIButton btnOpenBrowser;
-        private System.Windows.Forms.PropertyGrid txt_password;
-        private System.Windows.Forms.PropertyGrid txt_username;
+        private System.Windows.Forms.TextBox txt_password;
+        private System.Windows.Forms.TextBox txt_username;
         private Sunny.UI.UILabel uiLabel3;
         private Sunny.UI.UILabel uiLabel1;
     }
