@@ -9,14 +9,14 @@ namespace Obsalin
         public string FilterPhoneInitial { get; set; }
         public string Username { get; set; }
         public string Password { get; set; }
-        public bool IsSaveOnlyHasPhone { get; set; } = false;
-        public int IntervalListMin { get; set; } = 1;
-        public int IntervalListMax { get; set; } = 5;
-        public int IntervalNextPageMin { get; set; } = 1;
-        public int IntervalNextPageMax { get; set; } = 5;
-        public int IntervalDetailMin { get; set; } = 1;
-        public int IntervalDetailMax { get; set; } = 5;
-        public string FilterUrls { get; set; } = "";
+        public bool IsSaveOnlyHasPhone { get; set; }
+        public int IntervalListMin { get; set; }
+        public int IntervalListMax { get; set; }
+        public int IntervalNextPageMin { get; set; }
+        public int IntervalNextPageMax { get; set; }
+        public int IntervalDetailMin { get; set; }
+        public int IntervalDetailMax { get; set; }
+        public string FilterUrls { get; set; }
         
         public AppSettings()
         {
